@@ -1,0 +1,7 @@
+namespace NorveVia.Kis.BL.Contracts.HybridLicensing.Handlers
+{
+    public interface IHybridActivationStartIppHandler
+    {
+        bool StartInProductPurchasing();
+    }
+}

@@ -1,0 +1,6 @@
+namespace NorveVia.Kis.BL.Contracts.Account.Models.AdditionalInfo
+{
+    public class DetailedLicenseInfoBase : SerializableModel
+    {
+    }
+}

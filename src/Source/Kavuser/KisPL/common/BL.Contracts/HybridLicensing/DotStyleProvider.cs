@@ -1,0 +1,48 @@
+namespace NorveVia.Kis.BL.Contracts
+{
+    using System;
+
+    public class DotStyle
+    {
+        public DotStyle(string color) => Color = color;
+
+        public string Color { get; }
+    }
+
+    public static class DotStyleProvider
+    {
+        public static IDisposable WithNewStyle(string color)
+        {
+            var scope = new Scope(new DotStyle(color), CurrentStyle);
+            return scope;
+        }
+
+        /// <summary>
+        /// Gets current dot style.
+        /// </summary>
+        public static DotStyle CurrentStyle => _currentStyle;
+
+        [ThreadStatic]
+        static DotStyle _currentStyle;
+
+        private sealed class Scope : IDisposable
+        {
+            private readonly DotStyle _newStyle;
+            private readonly DotStyle _previuosStyle;
+
+            public Scope(DotStyle newStyle, DotStyle previuosStyle)
+            {
+                _currentStyle = _newStyle = newStyle;
+                _previuosStyle = previuosStyle;
+            }
+
+            public void Dispose()
+            {
+                if (ReferenceEquals(_currentStyle, _newStyle))
+                {
+                    _currentStyle = _previuosStyle;
+                }
+            }
+        }
+    }
+}
