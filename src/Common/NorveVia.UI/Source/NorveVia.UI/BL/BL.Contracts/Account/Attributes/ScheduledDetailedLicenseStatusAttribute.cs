@@ -3,7 +3,6 @@ namespace NorveVia.Kis.BL.Contracts.Account.Attributes
     using System;
 
     using Models;
-    using UI.Framework.Collections;
     using NorveVia.Platform.NativeInterop.Eka.Bl;
 
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]

@@ -4,7 +4,6 @@ namespace NorveVia.Kis.BL.Contracts.Account.Models
     using System.Collections.Generic;
     using System.Linq;
     using UI.Core.Log;
-    using UI.Framework.Collections;
     using UI.Framework.Log;
 
     using Attributes;
@@ -18,6 +17,7 @@ namespace NorveVia.Kis.BL.Contracts.Account.Models
                     { DetailedLicenseActionType.AddReservedCode, DetailedLicenseActionCategory.None },
                     { DetailedLicenseActionType.ShowProviderSite, DetailedLicenseActionCategory.None },
                     { DetailedLicenseActionType.ActivateFreeCode, DetailedLicenseActionCategory.None },
+                    { DetailedLicenseActionType.RenewFreeLicense, DetailedLicenseActionCategory.None },
                     { DetailedLicenseActionType.ReplaceActivationCode, DetailedLicenseActionCategory.None },
                     { DetailedLicenseActionType.Reactivate, DetailedLicenseActionCategory.None },
                     { DetailedLicenseActionType.ActivateReservedCode, DetailedLicenseActionCategory.None },

@@ -1,0 +1,13 @@
+namespace NorveVia.Kis.BL.Contracts.Account.Models
+{
+    /// <summary>
+    /// Статус лицензии, отображаемый пользователю
+    /// </summary>
+    public enum DisplayedLicenseStatus
+    {
+        None,
+        Active,
+        ExpiresSoon,
+        Expired
+    }
+}

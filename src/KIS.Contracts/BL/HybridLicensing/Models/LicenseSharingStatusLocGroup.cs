@@ -1,0 +1,12 @@
+namespace NorveVia.Kis.BL.Contracts.Account.Models
+{
+    /// <summary>
+    /// Группа локализации статуса совместного использования лицензии
+    /// </summary>
+    public enum LicenseSharingStatusLocGroup
+    {
+        None,
+        DevicesAvailable,
+        DevicesLimitReached
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the native platform's interop assembly (NorveVia.Platform.NativeInterop), which is not available here.
+namespace NorveVia.Platform.NativeInterop.Eka.Bl
+{
+    public enum LicenseState
+    {
+        Unknown,
+        Valid,
+        Expired,
+        Blocked
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the native platform's interop assembly (NorveVia.Platform.NativeInterop), which is not available here.
+namespace NorveVia.Platform.NativeInterop.Eka
+{
+    public interface ICancellable
+    {
+    }
+}
