@@ -94,8 +94,8 @@ namespace NorveVia.Kis.BL.Contracts
                     return;
                 }
 
-                var nodeMame = $"node{visited.Count}";
-                visited.Add(node, nodeMame);
+                var nodeName = $"node{visited.Count}";
+                visited.Add(node, nodeName);
 
                 if (node.GetDotInfo(out var title, out var style, out _, out var branches)
                     == DotKind.Node)
@@ -104,7 +104,7 @@ namespace NorveVia.Kis.BL.Contracts
                         ? string.Empty
                         : ",style=\"filled\"" + ",color=\"" + style.Color + "\"";
 
-                    output.WriteLine("{0} [label=\"{1}\"{2}];", nodeMame, title, moreOptions);
+                    output.WriteLine("{0} [label=\"{1}\"{2}];", nodeName, title, moreOptions);
 
                     var hasNonSecondaryBranch = true;
                     foreach (var branch in branches)
@@ -123,7 +123,7 @@ namespace NorveVia.Kis.BL.Contracts
                         string colorValue = style?.Color ?? "black";
 
                         output.WriteLine("{0} -> {1} [style=\"{2}\",arrowhead=\"{3}\",label=\"{4}\",color=\"{5}\"];",
-                            nodeMame,
+                            nodeName,
                             visited[branch.Target],
                             styleValue,
                             arrowheadValue,
@@ -138,7 +138,7 @@ namespace NorveVia.Kis.BL.Contracts
 
                     if (hasNonSecondaryBranch == true)
                     {
-                        output.WriteLine("{0} [shape=\"rect\"];", nodeMame);
+                        output.WriteLine("{0} [shape=\"rect\"];", nodeName);
                     }
                 }
             }

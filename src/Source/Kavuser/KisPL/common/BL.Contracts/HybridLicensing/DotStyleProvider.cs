@@ -28,19 +28,19 @@ namespace NorveVia.Kis.BL.Contracts
         private sealed class Scope : IDisposable
         {
             private readonly DotStyle _newStyle;
-            private readonly DotStyle _previuosStyle;
+            private readonly DotStyle _previousStyle;
 
-            public Scope(DotStyle newStyle, DotStyle previuosStyle)
+            public Scope(DotStyle newStyle, DotStyle previousStyle)
             {
                 _currentStyle = _newStyle = newStyle;
-                _previuosStyle = previuosStyle;
+                _previousStyle = previousStyle;
             }
 
             public void Dispose()
             {
                 if (ReferenceEquals(_currentStyle, _newStyle))
                 {
-                    _currentStyle = _previuosStyle;
+                    _currentStyle = _previousStyle;
                 }
             }
         }
