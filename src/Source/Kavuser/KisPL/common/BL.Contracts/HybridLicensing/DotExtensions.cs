@@ -46,13 +46,13 @@ namespace NorveVia.Kis.BL.Contracts
                             {
                                 branchInfo.Description = descriptionAttr.Description;
                             }
-                            else if (attrObj is DotSecondaryBranchAttribute _)
+                            else if (attrObj is DotSecondaryBranchAttribute)
                             {
                                 branchInfo.IsSecondary = true;
                             }
                         }
 
-                        for (; branchInfo.Target != null && branchInfo.Target.GetDotInfo(out var newTitle, out var _, out var newTarget, out var _) == DotKind.Branch; )
+                        while (branchInfo.Target != null && branchInfo.Target.GetDotInfo(out var newTitle, out _, out var newTarget, out _) == DotKind.Branch)
                         {
                             branchInfo.Target = newTarget;
                             branchInfo.Title += $" ({newTitle})";
@@ -106,7 +106,7 @@ namespace NorveVia.Kis.BL.Contracts
 
                     output.WriteLine("{0} [label=\"{1}\"{2}];", nodeName, title, moreOptions);
 
-                    var hasNonSecondaryBranch = true;
+                    var hasOnlySecondaryBranches = true;
                     foreach (var branch in branches)
                     {
                         if (branch.Target == null)
@@ -132,11 +132,11 @@ namespace NorveVia.Kis.BL.Contracts
 
                         if (!branch.IsSecondary)
                         {
-                            hasNonSecondaryBranch = false;
+                            hasOnlySecondaryBranches = false;
                         }
                     }
 
-                    if (hasNonSecondaryBranch == true)
+                    if (hasOnlySecondaryBranches)
                     {
                         output.WriteLine("{0} [shape=\"rect\"];", nodeName);
                     }

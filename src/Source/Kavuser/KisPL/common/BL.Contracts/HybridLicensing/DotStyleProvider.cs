@@ -13,8 +13,7 @@ namespace NorveVia.Kis.BL.Contracts
     {
         public static IDisposable WithNewStyle(string color)
         {
-            var scope = new Scope(new DotStyle(color), CurrentStyle);
-            return scope;
+            return new Scope(new DotStyle(color), CurrentStyle);
         }
 
         /// <summary>
